@@ -1,0 +1,9 @@
+/*
+ * The group the server puts an asset in.
+ */
+namespace Ralvorix.Echo.Server.Domain.Model
+{
+    public class AssetGroup
+    {
+    }
+}
